@@ -26,6 +26,9 @@ namespace AdsService
         readonly Dictionary<string, ITcAdsServiceDuplexCallback> sessions = new Dictionary<string, ITcAdsServiceDuplexCallback>();
         int lastHandle;
 
+        IEnumerable<List<string>> EventClients =>
+            new[] { notificationClients, notificationErrorClients, stateChangedClients, symbolVersionChangedClients, routerNotificationClients };
+
         public TcAdsService(AdsDevice device)
         {
             this.device = device;
@@ -138,6 +141,11 @@ namespace AdsService
         void Write(string netId, int port, long group, long offset, byte[] buffer, int start, int length)
         {
             device.CheckTarget(netId, port);
+            Store(group, offset, buffer, start, length);
+        }
+
+        void Store(long group, long offset, byte[] buffer, int start, int length)
+        {
             device.Write(group, offset, buffer, start, length);
             NotifyChanges();
         }
@@ -194,7 +202,7 @@ namespace AdsService
         public byte[] EndReadWrite4(IAsyncResult result) => Completed.End<byte[]>(result);
 
         public IAsyncResult BeginWrite1(string netId, int port, string variableName, byte[] buffer, AsyncCallback callback, object asyncState) =>
-            Begin(callback, asyncState, () => { var place = Symbol(netId, port, variableName); Write(netId, port, place.Group, place.Offset, buffer, 0, Length(buffer)); });
+            Begin(callback, asyncState, () => { var place = Symbol(netId, port, variableName); Store(place.Group, place.Offset, buffer, 0, Length(buffer)); });
 
         public void EndWrite1(IAsyncResult result) => End(result);
 
@@ -209,7 +217,7 @@ namespace AdsService
         public void EndWrite3(IAsyncResult result) => End(result);
 
         public IAsyncResult BeginWrite4(string netId, int port, string variableName, byte[] buffer, int offset, int length, AsyncCallback callback, object asyncState) =>
-            Begin(callback, asyncState, () => { var place = Symbol(netId, port, variableName); Write(netId, port, place.Group, place.Offset, buffer, offset, length); });
+            Begin(callback, asyncState, () => { var place = Symbol(netId, port, variableName); Store(place.Group, place.Offset, buffer, offset, length); });
 
         public void EndWrite4(IAsyncResult result) => End(result);
 
@@ -290,7 +298,7 @@ namespace AdsService
 
         public void EndSubscribeAmsRouterNotificationEvent(IAsyncResult result) => End(result);
 
-        int AddNotification(string netId, int port, long group, long offset, int length, AdsTransMode transMode, int cycleTime, object userData)
+        int AddNotification(long group, long offset, int length, AdsTransMode transMode, int cycleTime, object userData)
         {
             var client = Client();
             lock (sync)
@@ -316,17 +324,17 @@ namespace AdsService
         }
 
         public IAsyncResult BeginAddDeviceNotification1(string netId, int port, string variableName, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData, AsyncCallback callback, object asyncState) =>
-            Begin(callback, asyncState, () => { var place = Symbol(netId, port, variableName); return AddNotification(netId, port, place.Group, place.Offset, length, transMode, cycleTime, userData); });
+            Begin(callback, asyncState, () => { var place = Symbol(netId, port, variableName); return AddNotification(place.Group, place.Offset, length, transMode, cycleTime, userData); });
 
         public int EndAddDeviceNotification1(IAsyncResult result) => Completed.End<int>(result);
 
         public IAsyncResult BeginAddDeviceNotification2(string netId, int port, int indexGroup, int indexOffset, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData, AsyncCallback callback, object asyncState) =>
-            Begin(callback, asyncState, () => { device.CheckTarget(netId, port); return AddNotification(netId, port, (uint)indexGroup, (uint)indexOffset, length, transMode, cycleTime, userData); });
+            Begin(callback, asyncState, () => { device.CheckTarget(netId, port); return AddNotification((uint)indexGroup, (uint)indexOffset, length, transMode, cycleTime, userData); });
 
         public int EndAddDeviceNotification2(IAsyncResult result) => Completed.End<int>(result);
 
         public IAsyncResult BeginAddDeviceNotification3(string netId, int port, long indexGroup, long indexOffset, int length, AdsTransMode transMode, int cycleTime, int maxDelay, object userData, AsyncCallback callback, object asyncState) =>
-            Begin(callback, asyncState, () => { device.CheckTarget(netId, port); return AddNotification(netId, port, indexGroup, indexOffset, length, transMode, cycleTime, userData); });
+            Begin(callback, asyncState, () => { device.CheckTarget(netId, port); return AddNotification(indexGroup, indexOffset, length, transMode, cycleTime, userData); });
 
         public int EndAddDeviceNotification3(IAsyncResult result) => Completed.End<int>(result);
 
@@ -441,7 +449,7 @@ namespace AdsService
                 Notification[] owned;
                 lock (sync)
                 {
-                    foreach (var clients in new[] { notificationClients, notificationErrorClients, stateChangedClients, symbolVersionChangedClients, routerNotificationClients })
+                    foreach (var clients in EventClients)
                         clients.Remove(client);
                     owned = notifications.Values.Where(n => n.Client == client).ToArray();
                     sessions.Remove(client);
@@ -458,8 +466,7 @@ namespace AdsService
         {
             string[] clients;
             lock (sync)
-                clients = notificationClients.Concat(notificationErrorClients).Concat(stateChangedClients)
-                    .Concat(symbolVersionChangedClients).Concat(routerNotificationClients).Distinct().ToArray();
+                clients = EventClients.SelectMany(subscribers => subscribers).Distinct().ToArray();
             foreach (var client in clients)
                 Send(client, c => c.HeartBeat());
         }
