@@ -61,6 +61,7 @@ namespace Example
                 {
                 }
                 duplex.EndDeleteDeviceNotification(duplex.BeginDeleteDeviceNotification(netId, port, handle, null, null));
+                ((ICommunicationObject)duplex).Abort();
                 return 0;
             }
             catch (FaultException fault) when (fault.GetType().IsGenericType)
