@@ -369,22 +369,13 @@ namespace AdsService
         void WriteControl(StateInfo stateInfo)
         {
             var reset = stateInfo.AdsState == AdsState.Reset;
-            var dropped = new List<Notification>();
-            lock (sync)
-            {
-                device.State = stateInfo;
-                if (reset)
-                {
-                    dropped.AddRange(notifications.Values);
-                    notifications.Clear();
-                }
-            }
+            device.State = stateInfo;
+            var dropped = reset ? Drop(notification => true) : new Notification[0];
             Send(stateChangedClients, client => client.AdsStateChanged(device.NetId, device.Port, stateInfo));
             if (!reset)
                 return;
             foreach (var notification in dropped)
             {
-                notification.Timer?.Dispose();
                 bool subscribed;
                 lock (sync)
                     subscribed = notificationErrorClients.Contains(notification.Client);
@@ -446,19 +437,29 @@ namespace AdsService
             }
             catch (Exception)
             {
-                Notification[] owned;
                 lock (sync)
                 {
                     foreach (var clients in EventClients)
                         clients.Remove(client);
-                    owned = notifications.Values.Where(n => n.Client == client).ToArray();
                     sessions.Remove(client);
-                    foreach (var notification in owned)
-                        notifications.Remove(notification.Handle);
                 }
-                foreach (var notification in owned)
-                    notification.Timer?.Dispose();
+                Drop(notification => notification.Client == client);
             }
+        }
+
+        /// <summary>Removes the notifications that match and ends their cycles.</summary>
+        Notification[] Drop(Func<Notification, bool> which)
+        {
+            Notification[] dropped;
+            lock (sync)
+            {
+                dropped = notifications.Values.Where(which).ToArray();
+                foreach (var notification in dropped)
+                    notifications.Remove(notification.Handle);
+            }
+            foreach (var notification in dropped)
+                notification.Timer?.Dispose();
+            return dropped;
         }
 
         /// <summary>Sends HeartBeat to each client with a subscription.</summary>
@@ -475,12 +476,7 @@ namespace AdsService
         public void Stop()
         {
             Send(routerNotificationClients, client => client.AmsRouterNotification(device.NetId, device.Port, AmsRouterState.Stop));
-            lock (sync)
-            {
-                foreach (var notification in notifications.Values)
-                    notification.Timer?.Dispose();
-                notifications.Clear();
-            }
+            Drop(notification => true);
         }
     }
 }
