@@ -7,6 +7,9 @@ using System.ServiceModel;
 using AdsService;
 using TcAdsWcf_Sample07.TwinCAT.Ads.Wcf;
 
+// Mono's WCF and configuration code is not safe for hosts started on several threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TcAdsWcf_Sample07.Tests
 {
     /// <summary>The stand-in service, started in-process through its own start code on free ports.</summary>
