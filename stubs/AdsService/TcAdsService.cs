@@ -342,14 +342,8 @@ namespace AdsService
             Begin(callback, asyncState, () =>
             {
                 device.CheckTarget(netId, port);
-                Notification notification;
-                lock (sync)
-                {
-                    if (!notifications.TryGetValue(notificationHandle, out notification))
-                        throw new AdsException(AdsErrorCode.DeviceNotifyHandleInvalid, $"Notification handle {notificationHandle} is invalid.");
-                    notifications.Remove(notificationHandle);
-                }
-                notification.Timer?.Dispose();
+                if (Drop(notification => notification.Handle == notificationHandle).Length == 0)
+                    throw new AdsException(AdsErrorCode.DeviceNotifyHandleInvalid, $"Notification handle {notificationHandle} is invalid.");
             });
 
         public void EndDeleteDeviceNotification(IAsyncResult result) => End(result);
