@@ -317,7 +317,8 @@ namespace AdsService
                 notification.Handle = ++lastHandle;
                 notifications.Add(notification.Handle, notification);
             }
-            Send(notification, notification.Sent);
+            lock (notification)
+                Send(notification, notification.Sent);
             if (transMode == AdsTransMode.Cyclic)
                 notification.Timer = new Timer(_ => Send(notification, device.Read(group, offset, length)), null, cycleTime, cycleTime);
             return notification.Handle;
@@ -388,14 +389,14 @@ namespace AdsService
                 onChange = notifications.Values.Where(n => n.TransMode == AdsTransMode.OnChange).ToArray();
             foreach (var notification in onChange)
             {
-                var data = device.Read(notification.Group, notification.Offset, notification.Length);
                 lock (notification)
                 {
+                    var data = device.Read(notification.Group, notification.Offset, notification.Length);
                     if (data.SequenceEqual(notification.Sent))
                         continue;
                     notification.Sent = data;
+                    Send(notification, data);
                 }
-                Send(notification, data);
             }
         }
 

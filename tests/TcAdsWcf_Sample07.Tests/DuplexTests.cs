@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.ServiceModel;
 using TcAdsWcf_Sample07.TwinCAT.Ads.Wcf;
 using Xunit;
@@ -41,6 +42,29 @@ namespace TcAdsWcf_Sample07.Tests
             Assert.InRange(DateTime.FromFileTimeUtc(callbacks.LastTimeStamp), DateTime.UtcNow.AddMinutes(-1), DateTime.UtcNow);
             Assert.Null(unchanged);
             Assert.Null(callbacks.Next("AdsNotification", 500));
+        }
+
+        [Fact]
+        public void OnChangeNotificationEndsWithTheLastValueOfWritesAtOnce()
+        {
+            SubscribeNotifications();
+            var handle = client.EndAddDeviceNotification1(client.BeginAddDeviceNotification1(NetId, Port, "MAIN.nCounter", 4, AdsTransMode.OnChange, 0, 0, null, null, null));
+            var writers = new[] { standIn.Simplex(), standIn.Simplex(), standIn.Simplex(), standIn.Simplex() };
+            string Notified(byte[] value) => $"AdsNotification {NetId} {Port} {handle} {BitConverter.ToString(value)} 4 0 ";
+
+            for (var round = 1; round <= 40; round++)
+            {
+                var writes = writers.Select((writer, i) => writer.BeginWrite1(NetId, Port, "MAIN.nCounter", BitConverter.GetBytes(round * 10 + i), null, null)).ToArray();
+                for (var i = 0; i < writers.Length; i++)
+                    writers[i].EndWrite1(writes[i]);
+                var value = writers[0].EndRead1(writers[0].BeginRead1(NetId, Port, "MAIN.nCounter", 4, null, null));
+                writers[0].EndWrite1(writers[0].BeginWrite1(NetId, Port, "MAIN.nCounter", BitConverter.GetBytes(-round), null, null));
+                string last = null, next;
+                while ((next = callbacks.Next("AdsNotification")) != null && next != Notified(BitConverter.GetBytes(-round)))
+                    last = next;
+
+                Assert.Equal(Notified(value), last);
+            }
         }
 
         [Fact]
