@@ -74,7 +74,7 @@ namespace TcAdsWcf_Sample07.Tests
             var handle = client.EndAddDeviceNotification2(client.BeginAddDeviceNotification2(NetId, Port, 0x4020, 4, 1, AdsTransMode.Cyclic, 100, 0, 5, null, null));
 
             for (var i = 0; i < 3; i++)
-                Assert.Equal($"AdsNotification {NetId} {Port} {handle} 00 1 0 5", callbacks.Next("AdsNotification", 2000));
+                Assert.Equal($"AdsNotification {NetId} {Port} {handle} 00 1 0 5", callbacks.Next("AdsNotification"));
         }
 
         [Fact]

@@ -18,22 +18,32 @@ namespace TcAdsWcf_Sample07.Tests
         public const string NetId = "127.0.0.1.1.1";
         public const int Port = 851;
         public readonly AdsServiceHost Host;
-        readonly string simplexAddress = $"net.tcp://localhost:{FreePort()}/Simplex";
-        readonly string duplexAddress = $"net.tcp://localhost:{FreePort()}/Duplex";
+        readonly string simplexAddress;
+        readonly string duplexAddress;
 
         public StandIn(int heartBeatPeriod = 60000)
         {
-            Host = AdsServiceHost.Start(new NameValueCollection
-            {
-                { "SimplexAddress", simplexAddress },
-                { "DuplexAddress", duplexAddress },
-                { "HeartBeatPeriod", heartBeatPeriod.ToString() },
-                { "NetId", NetId },
-                { "Port", Port.ToString() },
-                { "DeviceName", "Test PLC" },
-                { "DeviceVersion", "3.1.4024" },
-                { "SymbolFile", "symbols.txt" },
-            });
+            // A port found free can be taken before the host listens on it: then the start is tried on two others.
+            for (var attempt = 1; Host == null; attempt++)
+                try
+                {
+                    simplexAddress = $"net.tcp://localhost:{FreePort()}/Simplex";
+                    duplexAddress = $"net.tcp://localhost:{FreePort()}/Duplex";
+                    Host = AdsServiceHost.Start(new NameValueCollection
+                    {
+                        { "SimplexAddress", simplexAddress },
+                        { "DuplexAddress", duplexAddress },
+                        { "HeartBeatPeriod", heartBeatPeriod.ToString() },
+                        { "NetId", NetId },
+                        { "Port", Port.ToString() },
+                        { "DeviceName", "Test PLC" },
+                        { "DeviceVersion", "3.1.4024" },
+                        { "SymbolFile", "symbols.txt" },
+                    });
+                }
+                catch (SocketException) when (attempt < 3)
+                {
+                }
         }
 
         static int FreePort()
